@@ -18,7 +18,7 @@ namespace MSProject {
             XNamespace ns = "http://schemas.microsoft.com/project";
             List<XElement> elements = XDocument.Load(Name).Root.Element(ns + "Tasks").Elements(ns + "Task").ToList();
             Dictionary<string, Task> byUid = elements.ToDictionary(e => (string)e.Element(ns + "UID"),
-                e => new Task { ID = (int)e.Element(ns + "ID"), Name = (string)e.Element(ns + "Name") });
+                e => (bool?)e.Element(ns + "IsNull") == true ? null : new Task { ID = (int)e.Element(ns + "ID"), Name = (string)e.Element(ns + "Name") });
             foreach (XElement element in elements) {
                 foreach (XElement link in element.Elements(ns + "PredecessorLink")) {
                     Task task = byUid[(string)element.Element(ns + "UID")];
@@ -30,9 +30,10 @@ namespace MSProject {
             tasks = byUid.Values.ToList();
         }
 
-        public void SelectRow(int Row) {
-            Task task = tasks.Find(t => t.ID == Row);
-            ActiveSelection.Tasks = task == null ? null : new Tasks { task };
+        public void SelectRow(int Row, int Height = 1) {
+            int index = tasks.FindIndex(t => t != null && t.ID == Row);
+            ActiveSelection.Tasks = index < 0 ? null : new Tasks();
+            ActiveSelection.Tasks?.AddRange(tasks.GetRange(index, Height));
         }
     }
 

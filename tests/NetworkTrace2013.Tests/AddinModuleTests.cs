@@ -8,11 +8,11 @@ namespace NetworkTrace2013.Tests {
 
     public class AddinModuleTests {
 
-        private static AddinModule2013 Connect(int? row) {
+        private static AddinModule2013 Connect(int? row, int height = 1) {
             MSProject.Application application = new MSProject.Application();
             application.FileOpen("schedule.xml");
             if (row.HasValue) {
-                application.SelectRow(row.Value);
+                application.SelectRow(row.Value, Height: height);
             }
             AddinModule2013 module = new AddinModule2013();
             module.OnConnection(application);
@@ -42,6 +42,10 @@ namespace NetworkTrace2013.Tests {
                 Assert.Equal("4 Build(Predecessors(2 Design(1 Survey) 3 Procure(1 Survey)) Successors(5 Handover))",
                     Trace(window.Controls.OfType<TreeView>().Single().Nodes));
             }
+            TraceWindows().ForEach(f => f.Close());
+            Connect(5, 2).GetContainer().Components.OfType<ADXRibbonButton>().Single().PerformClick();
+            Assert.Equal("5 Handover(Predecessors(4 Build(2 Design(1 Survey) 3 Procure(1 Survey))) Successors)",
+                Trace(TraceWindows().Single().Controls.OfType<TreeView>().Single().Nodes));
             TraceWindows().ForEach(f => f.Close());
         }
 

@@ -20,6 +20,9 @@ namespace NetworkTrace2013 {
             }
             TreeView tree = new TreeView { Dock = DockStyle.Fill };
             foreach (MSProject.Task task in tasks) {
+                if (task == null) {
+                    continue;
+                }
                 TreeNode node = tree.Nodes.Add(task.ID + " " + task.Name);
                 AddTrace(node.Nodes.Add("Predecessors"), task.PredecessorTasks, t => t.PredecessorTasks);
                 AddTrace(node.Nodes.Add("Successors"), task.SuccessorTasks, t => t.SuccessorTasks);
