@@ -13,18 +13,15 @@ namespace NetworkTrace2013 {
         }
 
         private void AdxMenuBtnNetworkTrace_Click(object sender) {
-            NetworkTrace networkTrace = new NetworkTraceClass();
-            ((_NetworkTrace)networkTrace).Show();
+            new NetworkTraceClass().Show();
         }
 
         private void AdxRibbonBtnNetworkTrace_OnClick(object sender, AddinExpress.MSO.IRibbonControl control, bool pressed) {
-            NetworkTrace networkTrace = new NetworkTraceClass();
-            ((_NetworkTrace)networkTrace).Show();
+            new NetworkTraceClass().Show();
         }
 
         private void AdxCBBNetworkTrace2013_Click(object sender) {
-            NetworkTrace networkTrace = new NetworkTraceClass();
-            ((_NetworkTrace)networkTrace).Show();
+            new NetworkTraceClass().Show();
         }
     }
 }
